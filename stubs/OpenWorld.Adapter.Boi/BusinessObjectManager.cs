@@ -1,6 +1,9 @@
 // Working replacement for BusinessObjectManager of Baan's OpenWorld Adapter runtime (OpenWorld.Adapter.Boi),
 // which no registry serves. Written from its caller, src/ObteRen-cs/PurchaseOrdersManager.cs.
+// A call goes to BaanServer, the stand-in for the Baan server.
 using System;
+using System.Collections.Generic;
+using System.Xml.Linq;
 
 namespace OpenWorld.Adapter.Boi
 {
@@ -47,11 +50,31 @@ namespace OpenWorld.Adapter.Boi
             }
         }
 
+        private bool m_typesRegistered;
+
         protected abstract Type[] getBusinessObjectTypes();
 
         protected BusinessObject baanDllCallBusinessObject(BaanDllCallSpec spec, string[] inputs, BusinessObject[] objects)
         {
-            throw new NotImplementedException("No Baan server is reached yet: " + spec.m_functionName);
+            if (!m_typesRegistered) getBusinessObjectTypes();
+            m_typesRegistered = true;
+            Dictionary<string, object> values = new Dictionary<string, object>();
+            int nextInput = 0, nextObject = 0;
+            foreach (BaanDllCallParameterSpec p in spec.m_parameters)
+                if (p.m_scope != ScopeValue.OUT)
+                    values[p.m_name] = p.m_isBusinessObject ? objects[nextObject++].m_element : inputs[nextInput++];
+
+            int retval = BaanServer.call(spec.m_functionName, values);
+
+            string tag = BusinessObject.tagOf(spec.m_resultType);
+            XElement result = new XElement(tag, new XElement(tag, retval));
+            foreach (BaanDllCallParameterSpec p in spec.m_parameters)
+                if (p.m_scope != ScopeValue.IN)
+                {
+                    XElement e = (XElement) values[p.m_name];
+                    result.Add(new XElement(p.m_name, e.Attributes(), e.Nodes()));
+                }
+            return new BusinessObject(result);
         }
     }
 }
