@@ -27,11 +27,11 @@ namespace ObteRen
 
 		public BaanErrorStructure(BusinessObject bo) : base(bo) {}
 
-		public byte getObjectID() {return ((byte) base.getPrimalMember (System.TypeCode.Byte, m_ObjectID, m_null, true));}
+		public int getObjectID() {return ((int) base.getPrimalMember (System.TypeCode.Int32, m_ObjectID, m_null, true));}
 
 		public bool hasObjectID() {return (base.hasMember (m_ObjectID));}
 
-		public void setObjectID(byte p_ObjectID) {base.setPrimalMember (System.TypeCode.Byte, m_ObjectID, p_ObjectID, TAG_ObjectID, true);}
+		public void setObjectID(int p_ObjectID) {base.setPrimalMember (System.TypeCode.Int32, m_ObjectID, p_ObjectID, TAG_ObjectID, true);}
 
 		public int getNumberOfRow() {return ((int) base.getPrimalMember (System.TypeCode.Int32, m_NumberOfRow, m_null, true));}
 

@@ -32,7 +32,7 @@ public class PurchaseOrdersManagerTests
         orderSet.setObjectID(3);
         foreach (PurchaseOrders order in orders) orderSet.addPurchaseOrders(order);
         RecordSetPurchaseOrderLines lineSet = new RecordSetPurchaseOrderLines();
-        lineSet.setObjectID(4);
+        lineSet.setObjectID(400);
         foreach (PurchaseOrderLines line in lines) lineSet.addPurchaseOrderLines(line);
         return manager.Create(orderSet, lineSet);
     }
@@ -57,7 +57,7 @@ public class PurchaseOrdersManagerTests
         return manager.ShowForEProc(wrapper);
     }
 
-    private static void AssertError(BaanErrorStructure error, byte objectId, int row, string field, string code)
+    private static void AssertError(BaanErrorStructure error, int objectId, int row, string field, string code)
     {
         Assert.Equal((objectId, row, field, code), (error.getObjectID(), error.getNumberOfRow(), error.getField(), error.getErrorCode()));
     }
@@ -71,7 +71,7 @@ public class PurchaseOrdersManagerTests
         Assert.Equal(0, result.getBaanErrorDoc().sizeBaanErrorStructure());
         PurchaseOrders given = result.getRecordSetPurchaseOrders().getPurchaseOrdersAt(0);
         Assert.False(given.getPurchaseOrderLinesAt(0).hasPurchaseOrder());
-        Assert.Equal(4, result.getRecordSetPurchaseOrderLines().getObjectID());
+        Assert.Equal(400, result.getRecordSetPurchaseOrderLines().getObjectID());
         Assert.Equal(0, manager.Show(2001, 10).getShowRetval());
         Assert.Equal(0, manager.Show(2001, 20).getShowRetval());
     }
@@ -184,15 +184,15 @@ public class PurchaseOrdersManagerTests
         Assert.Equal(6, errors.sizeBaanErrorStructure());
         AssertError(errors.getBaanErrorStructureAt(0), 3, 2, "orno", "missing");
         AssertError(errors.getBaanErrorStructureAt(1), 3, 3, "orno", "duplicate");
-        AssertError(errors.getBaanErrorStructureAt(2), 4, 1, "pono", "duplicate");
-        AssertError(errors.getBaanErrorStructureAt(3), 4, 2, "pono", "missing");
-        AssertError(errors.getBaanErrorStructureAt(4), 4, 3, "orno", "unknown");
-        AssertError(errors.getBaanErrorStructureAt(5), 4, 4, "orno", "missing");
+        AssertError(errors.getBaanErrorStructureAt(2), 400, 1, "pono", "duplicate");
+        AssertError(errors.getBaanErrorStructureAt(3), 400, 2, "pono", "missing");
+        AssertError(errors.getBaanErrorStructureAt(4), 400, 3, "orno", "unknown");
+        AssertError(errors.getBaanErrorStructureAt(5), 400, 4, "orno", "missing");
         Assert.Equal(1, manager.Show(2801, 10).getShowRetval());
 
         Assert.Equal(0, Create(new[] {Order(2801, "S28", "20260101", Line(0, 10, "ITEM-A"))}).getCreateRetval());
         AssertError(Create(new[] {Order(2801, "S28", "20260101")}).getBaanErrorDoc().getBaanErrorStructureAt(0), 3, 1, "orno", "duplicate");
-        AssertError(Create(new PurchaseOrders[0], Line(2801, 10, "ITEM-A")).getBaanErrorDoc().getBaanErrorStructureAt(0), 4, 1, "pono", "duplicate");
+        AssertError(Create(new PurchaseOrders[0], Line(2801, 10, "ITEM-A")).getBaanErrorDoc().getBaanErrorStructureAt(0), 400, 1, "pono", "duplicate");
     }
 
     [Fact]
