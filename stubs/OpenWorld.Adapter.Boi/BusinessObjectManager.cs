@@ -1,5 +1,5 @@
 // Working replacement for BusinessObjectManager of Baan's OpenWorld Adapter runtime (OpenWorld.Adapter.Boi),
-// which no registry serves. Written from its caller, src/ObteRen-cs/PurchaseOrdersManager.cs.
+// which no registry serves. Written from its caller, src/PurchaseOrdersManager.cs.
 // A call goes to BaanServer, the stand-in for the Baan server.
 using System;
 using System.Collections.Generic;
