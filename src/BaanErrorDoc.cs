@@ -25,17 +25,17 @@ namespace ObteRen
 
 		public BaanErrorStructure getBaanErrorStructureAt(int index) {return new BaanErrorStructure(base.getMemberBusinessElementAt(v_BaanErrorStructure, index));}
 
-		public void addBaanErrorStructure(BaanErrorStructure p_BaanErrorStructure) {base.addMemberBusinessElement(m_BaanErrorStructure, (BusinessObject) p_BaanErrorStructure, v_BaanErrorStructure);}
+		public void addBaanErrorStructure(BaanErrorStructure p_BaanErrorStructure) {base.addMemberBusinessElement(m_BaanErrorStructure, p_BaanErrorStructure, v_BaanErrorStructure);}
 
-		public void setBaanErrorStructureAt(BaanErrorStructure p_BaanErrorStructure, int index) {base.setMemberBusinessElementAt(m_BaanErrorStructure, (BusinessObject) p_BaanErrorStructure, v_BaanErrorStructure, index);}
+		public void setBaanErrorStructureAt(BaanErrorStructure p_BaanErrorStructure, int index) {base.setMemberBusinessElementAt(m_BaanErrorStructure, p_BaanErrorStructure, v_BaanErrorStructure, index);}
 		
-		public void insertBaanErrorStructureAt(BaanErrorStructure p_BaanErrorStructure, int index) {base.insertMemberBusinessElementAt(m_BaanErrorStructure, (BusinessObject) p_BaanErrorStructure, v_BaanErrorStructure, index);}
+		public void insertBaanErrorStructureAt(BaanErrorStructure p_BaanErrorStructure, int index) {base.insertMemberBusinessElementAt(m_BaanErrorStructure, p_BaanErrorStructure, v_BaanErrorStructure, index);}
 
 		public void removeAllBaanErrorStructure() {base.removeAllMemberBusinessElement(m_BaanErrorStructure, v_BaanErrorStructure);}
 
 		public void removeBaanErrorStructureAt(int index) {base.removeMemberBusinessElementAt(m_BaanErrorStructure, v_BaanErrorStructure, index, "v_BaanErrorStructure");}
 
-		public bool removeBaanErrorStructure(BaanErrorStructure p_BaanErrorStructure) {return (base.removeMemberBusinessElement(m_BaanErrorStructure, (BusinessObject) p_BaanErrorStructure, v_BaanErrorStructure, "v_BaanErrorStructure"));}
+		public bool removeBaanErrorStructure(BaanErrorStructure p_BaanErrorStructure) {return (base.removeMemberBusinessElement(m_BaanErrorStructure, p_BaanErrorStructure, v_BaanErrorStructure, "v_BaanErrorStructure"));}
 		
 		public static new System.Type initializeClass() {return (System.Type.GetType(_TYPE_NAME));}
 

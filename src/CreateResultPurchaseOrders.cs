@@ -38,19 +38,19 @@ namespace ObteRen
 
 		public bool hasRecordSetPurchaseOrders() {return (base.hasMember(m_RecordSetPurchaseOrders));}
 
-		public void setRecordSetPurchaseOrders(RecordSetPurchaseOrders p_RecordSetPurchaseOrders) {base.setMemberBusinessElement (m_RecordSetPurchaseOrders, (BusinessObject) p_RecordSetPurchaseOrders);}
+		public void setRecordSetPurchaseOrders(RecordSetPurchaseOrders p_RecordSetPurchaseOrders) {base.setMemberBusinessElement (m_RecordSetPurchaseOrders, p_RecordSetPurchaseOrders);}
 
 		public ObteRen.RecordSetPurchaseOrderLines getRecordSetPurchaseOrderLines() {return (new ObteRen.RecordSetPurchaseOrderLines (base.getMemberElement(m_RecordSetPurchaseOrderLines)));}
 
 		public bool hasRecordSetPurchaseOrderLines() {return (base.hasMember(m_RecordSetPurchaseOrderLines));}
 
-		public void setRecordSetPurchaseOrderLines(RecordSetPurchaseOrderLines p_RecordSetPurchaseOrderLines) {base.setMemberBusinessElement (m_RecordSetPurchaseOrderLines, (BusinessObject) p_RecordSetPurchaseOrderLines);}
+		public void setRecordSetPurchaseOrderLines(RecordSetPurchaseOrderLines p_RecordSetPurchaseOrderLines) {base.setMemberBusinessElement (m_RecordSetPurchaseOrderLines, p_RecordSetPurchaseOrderLines);}
 
 		public ObteRen.BaanErrorDoc getBaanErrorDoc() {return (new ObteRen.BaanErrorDoc (base.getMemberElement(m_BaanErrorDoc)));}
 
 		public bool hasBaanErrorDoc() {return (base.hasMember(m_BaanErrorDoc));}
 
-		public void setBaanErrorDoc(BaanErrorDoc p_BaanErrorDoc) {base.setMemberBusinessElement (m_BaanErrorDoc, (BusinessObject) p_BaanErrorDoc);}
+		public void setBaanErrorDoc(BaanErrorDoc p_BaanErrorDoc) {base.setMemberBusinessElement (m_BaanErrorDoc, p_BaanErrorDoc);}
 		
 		public static new System.Type initializeClass() {return (System.Type.GetType(_TYPE_NAME));}
 

@@ -35,13 +35,13 @@ namespace ObteRen
 
 		public bool hasDeleteSetPurchaseOrders() {return (base.hasMember(m_DeleteSetPurchaseOrders));}
 
-		public void setDeleteSetPurchaseOrders(DeleteSetPurchaseOrders p_DeleteSetPurchaseOrders) {base.setMemberBusinessElement (m_DeleteSetPurchaseOrders, (BusinessObject) p_DeleteSetPurchaseOrders);}
+		public void setDeleteSetPurchaseOrders(DeleteSetPurchaseOrders p_DeleteSetPurchaseOrders) {base.setMemberBusinessElement (m_DeleteSetPurchaseOrders, p_DeleteSetPurchaseOrders);}
 
 		public ObteRen.BaanErrorDoc getBaanErrorDoc() {return (new ObteRen.BaanErrorDoc (base.getMemberElement(m_BaanErrorDoc)));}
 
 		public bool hasBaanErrorDoc() {return (base.hasMember(m_BaanErrorDoc));}
 
-		public void setBaanErrorDoc(BaanErrorDoc p_BaanErrorDoc) {base.setMemberBusinessElement (m_BaanErrorDoc, (BusinessObject) p_BaanErrorDoc);}
+		public void setBaanErrorDoc(BaanErrorDoc p_BaanErrorDoc) {base.setMemberBusinessElement (m_BaanErrorDoc, p_BaanErrorDoc);}
 		
 		public static new System.Type initializeClass() {return (System.Type.GetType(_TYPE_NAME));}
 

@@ -27,17 +27,17 @@ namespace ObteRen
 
 		public ObteRen.PurchaseOrders getPurchaseOrdersAt(int index) {return (new ObteRen.PurchaseOrders (base.getMemberBusinessElementAt(v_PurchaseOrders, index)));}
 
-		public void addPurchaseOrders(PurchaseOrders p_PurchaseOrders) {base.addMemberBusinessElement(m_PurchaseOrders, (BusinessObject) p_PurchaseOrders, v_PurchaseOrders);}
+		public void addPurchaseOrders(PurchaseOrders p_PurchaseOrders) {base.addMemberBusinessElement(m_PurchaseOrders, p_PurchaseOrders, v_PurchaseOrders);}
 
-		public void setPurchaseOrdersAt(PurchaseOrders p_PurchaseOrders, int index) {base.setMemberBusinessElementAt(m_PurchaseOrders, (BusinessObject) p_PurchaseOrders, v_PurchaseOrders, index);}
+		public void setPurchaseOrdersAt(PurchaseOrders p_PurchaseOrders, int index) {base.setMemberBusinessElementAt(m_PurchaseOrders, p_PurchaseOrders, v_PurchaseOrders, index);}
 		
-		public void insertPurchaseOrdersAt(PurchaseOrders p_PurchaseOrders, int index) {base.insertMemberBusinessElementAt(m_PurchaseOrders, (BusinessObject) p_PurchaseOrders, v_PurchaseOrders, index);}
+		public void insertPurchaseOrdersAt(PurchaseOrders p_PurchaseOrders, int index) {base.insertMemberBusinessElementAt(m_PurchaseOrders, p_PurchaseOrders, v_PurchaseOrders, index);}
 
 		public void removeAllPurchaseOrders() {base.removeAllMemberBusinessElement(m_PurchaseOrders, v_PurchaseOrders);}
 
 		public void removePurchaseOrdersAt(int index) {base.removeMemberBusinessElementAt(m_PurchaseOrders, v_PurchaseOrders, index, "v_PurchaseOrders");}
 
-		public bool removePurchaseOrders(PurchaseOrders p_PurchaseOrders) {return (base.removeMemberBusinessElement(m_PurchaseOrders, (BusinessObject) p_PurchaseOrders, v_PurchaseOrders, "v_PurchaseOrders"));}
+		public bool removePurchaseOrders(PurchaseOrders p_PurchaseOrders) {return (base.removeMemberBusinessElement(m_PurchaseOrders, p_PurchaseOrders, v_PurchaseOrders, "v_PurchaseOrders"));}
 
 		public int getObjectID() {return ((int) base.getPrimalMember (System.TypeCode.Int32, m_ObjectID, TAG_ObjectID, false));}
 

@@ -25,17 +25,17 @@ namespace ObteRen
 
 		public TextValue getTextValueAt(int index) {return (new TextValue (base.getMemberBusinessElementAt(v_TextValue, index)));}
 
-		public void addTextValue(TextValue p_TextValue) {base.addMemberBusinessElement(m_TextValue, (BusinessObject) p_TextValue, v_TextValue);}
+		public void addTextValue(TextValue p_TextValue) {base.addMemberBusinessElement(m_TextValue, p_TextValue, v_TextValue);}
 
-		public void setTextValueAt(TextValue p_TextValue, int index) {base.setMemberBusinessElementAt(m_TextValue, (BusinessObject) p_TextValue, v_TextValue, index);}
+		public void setTextValueAt(TextValue p_TextValue, int index) {base.setMemberBusinessElementAt(m_TextValue, p_TextValue, v_TextValue, index);}
 		
-		public void insertTextValueAt(TextValue p_TextValue, int index) {base.insertMemberBusinessElementAt(m_TextValue, (BusinessObject) p_TextValue, v_TextValue, index);}
+		public void insertTextValueAt(TextValue p_TextValue, int index) {base.insertMemberBusinessElementAt(m_TextValue, p_TextValue, v_TextValue, index);}
 
 		public void removeAllTextValue() {base.removeAllMemberBusinessElement(m_TextValue, v_TextValue);}
 
 		public void removeTextValueAt(int index) {base.removeMemberBusinessElementAt(m_TextValue, v_TextValue, index, "v_TextValue");}
 
-		public bool removeTextValue(TextValue p_TextValue) {return (base.removeMemberBusinessElement(m_TextValue, (BusinessObject) p_TextValue, v_TextValue, "v_TextValue"));}
+		public bool removeTextValue(TextValue p_TextValue) {return (base.removeMemberBusinessElement(m_TextValue, p_TextValue, v_TextValue, "v_TextValue"));}
 		
 		public static new System.Type initializeClass() {return (System.Type.GetType(_TYPE_NAME));}
 

@@ -1722,7 +1722,7 @@ namespace ObteRen
          */
 		public OrderLineText getOrderLineText()
 		{
-			return new OrderLineText(getMemberElement((int) m_OrderLineText));
+			return new OrderLineText(getMemberElement(m_OrderLineText));
 		}
 
         /**
@@ -1742,7 +1742,7 @@ namespace ObteRen
          */
 		public void setOrderLineText(OrderLineText p_OrderLineText)
 		{
-			setMemberBusinessElement((int) m_OrderLineText, p_OrderLineText);
+			setMemberBusinessElement(m_OrderLineText, p_OrderLineText);
 		}
 
         /**

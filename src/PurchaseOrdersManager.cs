@@ -91,7 +91,7 @@ public class PurchaseOrdersManager : BusinessObjectManager
     // Execute call
     BusinessObject s_businessObject = baanDllCallBusinessObject(s_bdc_Create, input_String, inout_BusinessObject);
 
-    return ((object)s_businessObject == null) ? null : new CreateResultPurchaseOrders (s_businessObject);
+    return (s_businessObject == null) ? null : new CreateResultPurchaseOrders (s_businessObject);
   }
   
   public DeleteResultPurchaseOrders DeleteObjHeader (DeleteSetPurchaseOrders p_DeleteSetPurchaseOrders)
@@ -104,7 +104,7 @@ public class PurchaseOrdersManager : BusinessObjectManager
     // Execute call
     BusinessObject s_businessObject = baanDllCallBusinessObject(s_bdc_DeleteObjHeader, input_String, inout_BusinessObject);
 
-    return ((object)s_businessObject == null) ? null : new DeleteResultPurchaseOrders (s_businessObject);
+    return (s_businessObject == null) ? null : new DeleteResultPurchaseOrders (s_businessObject);
   }
   
   public ShowForEProcResult ShowForEProc (PurOrdersKeyFieldsWrapper p_PurOrdersKeyFieldsWrapper)
@@ -117,7 +117,7 @@ public class PurchaseOrdersManager : BusinessObjectManager
     // Execute call
     BusinessObject s_businessObject = baanDllCallBusinessObject(s_bdc_ShowForEProc, input_String, inout_BusinessObject);
 
-    return ((object)s_businessObject == null) ? null : new ShowForEProcResult (s_businessObject);
+    return (s_businessObject == null) ? null : new ShowForEProcResult (s_businessObject);
   }
   
   public ShowResult Show (int p_PurchaseOrder, short p_PositionNumber)
@@ -131,7 +131,7 @@ public class PurchaseOrdersManager : BusinessObjectManager
     // Execute call
     BusinessObject s_businessObject = baanDllCallBusinessObject(s_bdc_Show, input_String, inout_BusinessObject);
 
-    return ((object)s_businessObject == null) ? null : new ShowResult (s_businessObject);
+    return (s_businessObject == null) ? null : new ShowResult (s_businessObject);
   }
   
   public ListResult ListForEProc (string p_FromSupplier, string p_ToSupplier, string p_FromOrderDate, string p_ToOrderDate, string p_FromItem, string p_ToItem)
@@ -149,7 +149,7 @@ public class PurchaseOrdersManager : BusinessObjectManager
     // Execute call
     BusinessObject s_businessObject = baanDllCallBusinessObject(s_bdc_ListForEProc, input_String, inout_BusinessObject);
 
-    return ((object)s_businessObject == null) ? null : new ListResult (s_businessObject);
+    return (s_businessObject == null) ? null : new ListResult (s_businessObject);
   }
   
   protected override Type[] getBusinessObjectTypes ()

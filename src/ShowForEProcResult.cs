@@ -43,7 +43,7 @@ namespace ObteRen
 	
 		public int getShowForEProcRetval()
 		{
-			return (int) getPrimalMember(TypeCode.Int32, m_ShowForEProcRetval, (string) null, true);
+			return (int) getPrimalMember(TypeCode.Int32, m_ShowForEProcRetval, null, true);
 		}
 	
 	

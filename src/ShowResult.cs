@@ -40,7 +40,7 @@ namespace ObteRen
 	
 		public int getShowRetval()
 		{
-			return (int) getPrimalMember(TypeCode.Int32, m_ShowRetval, (string) null, true);
+			return (int) getPrimalMember(TypeCode.Int32, m_ShowRetval, null, true);
 		}
 	
 	
