@@ -41,10 +41,8 @@ namespace ObteRen
 
 		static BaanErrorDoc()
 		{
-			System.Type  c;
 			s_typeElements[0] = ObteRen.BaanErrorStructure.initializeClass();
-			c = System.Type.GetType(_TYPE_NAME);
-			BusinessObject.setNames(c, _TAG_NAME, "BaanErrorDoc");
+			BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), _TAG_NAME, "BaanErrorDoc");
 			BusinessObject.setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);
 			BusinessObject.initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);
 			BusinessObject.registerTagName(_TYPE_NAME, TAG_BaanErrorStructure, m_BaanErrorStructure, v_BaanErrorStructure, c_BaanErrorStructure);

@@ -61,9 +61,7 @@ namespace ObteRen
 
 		static BaanErrorStructure()
 		{
-			System.Type  c;
-			c = System.Type.GetType(_TYPE_NAME);
-			BusinessObject.setNames(c, _TAG_NAME, "BaanErrorStructure");
+			BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), _TAG_NAME, "BaanErrorStructure");
 			BusinessObject.setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);
 			BusinessObject.initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);
 			BusinessObject.registerTagName(_TYPE_NAME, TAG_ObjectID, m_ObjectID, -1, -1);

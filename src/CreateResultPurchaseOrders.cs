@@ -56,12 +56,10 @@ namespace ObteRen
 
 		static CreateResultPurchaseOrders()
 		{
-			System.Type  c;
 			s_typeElements[0] = ObteRen.RecordSetPurchaseOrders.initializeClass();
 			s_typeElements[1] = ObteRen.RecordSetPurchaseOrderLines.initializeClass();
 			s_typeElements[2] = ObteRen.BaanErrorDoc.initializeClass();
-			c = System.Type.GetType(_TYPE_NAME);
-			BusinessObject.setNames(c, _TAG_NAME, "CreateResultPurchaseOrders");
+			BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), _TAG_NAME, "CreateResultPurchaseOrders");
 			BusinessObject.setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);
 			BusinessObject.initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);
 			BusinessObject.registerTagName(_TYPE_NAME, TAG_CreateRetval, m_CreateRetval, -1, -1);

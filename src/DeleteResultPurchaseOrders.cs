@@ -47,11 +47,9 @@ namespace ObteRen
 
 		static DeleteResultPurchaseOrders()
 		{
-			System.Type  c;
 			s_typeElements[0] = ObteRen.DeleteSetPurchaseOrders.initializeClass();
 			s_typeElements[1] = ObteRen.BaanErrorDoc.initializeClass();
-			c = System.Type.GetType(_TYPE_NAME);
-			BusinessObject.setNames(c, _TAG_NAME, "DeleteResultPurchaseOrders");
+			BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), _TAG_NAME, "DeleteResultPurchaseOrders");
 			BusinessObject.setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);
 			BusinessObject.initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);
 			BusinessObject.registerTagName(_TYPE_NAME, TAG_DeleteRetval, m_DeleteRetval, -1, -1);

@@ -49,10 +49,8 @@ namespace ObteRen
 
 		static DeleteSetPurchaseOrders()
 		{
-			System.Type  c;
 			s_typeElements[0] = ObteRen.PurchaseOrders.initializeClass();
-			c = System.Type.GetType(_TYPE_NAME);
-			BusinessObject.setNames(c, _TAG_NAME, "DeleteSetPurchaseOrders");
+			BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), _TAG_NAME, "DeleteSetPurchaseOrders");
 			BusinessObject.setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);
 			BusinessObject.initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);
 			BusinessObject.registerTagName(_TYPE_NAME, TAG_PurchaseOrders, m_PurchaseOrders, v_PurchaseOrders, c_PurchaseOrders);

@@ -41,10 +41,8 @@ namespace ObteRen
 
 		static HeaderText()
 		{
-			System.Type  c;
 			s_typeElements[0] = ObteRen.TextValue.initializeClass();
-			c = System.Type.GetType(_TYPE_NAME);
-			BusinessObject.setNames(c, _TAG_NAME, "HeaderText");
+			BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), _TAG_NAME, "HeaderText");
 			BusinessObject.setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);
 			BusinessObject.initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);
 			BusinessObject.registerTagName(_TYPE_NAME, TAG_TextValue, m_TextValue, v_TextValue, c_TextValue);

@@ -37,9 +37,7 @@ namespace ObteRen
 
 		static KeyFields1()
 		{
-			System.Type  c;
-			c = System.Type.GetType(_TYPE_NAME);
-			BusinessObject.setNames(c, _TAG_NAME, "KeyFields1");
+			BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), _TAG_NAME, "KeyFields1");
 			BusinessObject.setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);
 			BusinessObject.initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);
 			BusinessObject.registerTagName(_TYPE_NAME, TAG_PurchaseOrder, m_PurchaseOrder, -1, -1);

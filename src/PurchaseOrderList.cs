@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using OpenWorld.Adapter.Boi;
-using ObteRen;
 
 namespace ObteRen {
   [ClassInterface(ClassInterfaceType.AutoDual)]
@@ -607,8 +606,7 @@ namespace ObteRen {
 
     static PurchaseOrderList()
     {
-      Type type = Type.GetType(_TYPE_NAME);
-      setNames(type, new String[]{_TAG_NAME, "PurchaseOrderList"});
+      setNames(Type.GetType(_TYPE_NAME), new String[]{_TAG_NAME, "PurchaseOrderList"});
       setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
       initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);
       registerTagName(_TYPE_NAME, TAG_PurchaseOrder, m_PurchaseOrder, -1, -1);

@@ -47,8 +47,7 @@ namespace ObteRen
 	    
 		public PurchaseOrderLines getPurchaseOrderLinesAt(int index)
 		{
-	        BusinessObject   bo = getMemberBusinessElementAt(v_PurchaseOrderLines, index);
-			return new  PurchaseOrderLines(bo);
+			return new PurchaseOrderLines(getMemberBusinessElementAt(v_PurchaseOrderLines, index));
 		}
 	
 	    

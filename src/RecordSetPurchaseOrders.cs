@@ -47,8 +47,7 @@ namespace ObteRen
 	    
 		public PurchaseOrders getPurchaseOrdersAt(int index)
 		{
-	        BusinessObject   bo = getMemberBusinessElementAt(v_PurchaseOrders, index);
-			return new  PurchaseOrders(bo);
+			return new PurchaseOrders(getMemberBusinessElementAt(v_PurchaseOrders, index));
 		}
 	
 	    

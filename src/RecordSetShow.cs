@@ -47,8 +47,7 @@ namespace ObteRen
 	    
 		public PurchaseOrdersShow getPurchaseOrdersShowAt(int index)
 		{
-	        BusinessObject   bo = getMemberBusinessElementAt(v_PurchaseOrdersShow, index);
-			return new  PurchaseOrdersShow(bo);
+			return new PurchaseOrdersShow(getMemberBusinessElementAt(v_PurchaseOrdersShow, index));
 		}
 	
 	    

@@ -45,8 +45,7 @@ namespace ObteRen
 	    
 		public PurchaseOrderList getPurchaseOrderListAt(int index)
 		{
-	        BusinessObject   bo = getMemberBusinessElementAt(v_PurchaseOrderList, index);
-			return new  PurchaseOrderList(bo);
+			return new PurchaseOrderList(getMemberBusinessElementAt(v_PurchaseOrderList, index));
 		}
 	
 	    

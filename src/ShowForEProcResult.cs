@@ -62,9 +62,7 @@ namespace ObteRen
 	    
 		public RecordSetShowForEProc getRecordSetShowForEProc()
 		{
-	        BusinessObject   o = getMemberElement(m_RecordSetShowForEProc);
-	
-	        return new RecordSetShowForEProc(o);
+	        return new RecordSetShowForEProc(getMemberElement(m_RecordSetShowForEProc));
 		}
 	
 	
@@ -83,9 +81,7 @@ namespace ObteRen
 	    
 		public BaanErrorDoc getBaanErrorDoc()
 		{
-	        BusinessObject   o = getMemberElement(m_BaanErrorDoc);
-	
-	        return new BaanErrorDoc(o);
+	        return new BaanErrorDoc(getMemberElement(m_BaanErrorDoc));
 		}
 	
 	

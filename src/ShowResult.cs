@@ -59,9 +59,7 @@ namespace ObteRen
 	    
 		public RecordSetShow getRecordSetShow()
 		{
-	        BusinessObject   o = getMemberElement(m_RecordSetShow);
-	
-	        return new RecordSetShow(o);
+	        return new RecordSetShow(getMemberElement(m_RecordSetShow));
 		}
 	
 	

@@ -29,9 +29,7 @@ namespace ObteRen
 
 		static TextValue()
 		{
-			System.Type  c;
-			c = System.Type.GetType(_TYPE_NAME);
-			BusinessObject.setNames(c, _TAG_NAME, "TextValue");
+			BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), _TAG_NAME, "TextValue");
 			BusinessObject.setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);
 			BusinessObject.initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);
 			BusinessObject.registerTagName(_TYPE_NAME, TAG_TextLine, m_TextLine, -1, -1);
