@@ -89,9 +89,9 @@ public class PurchaseOrdersManager : BusinessObjectManager
     inout_BusinessObject[1] = p_RecordSetPurchaseOrderLines;
 
     // Execute call
-    BusinessObject s_businessObject = baanDllCallBusinessObject(s_bdc_Create, input_String, inout_BusinessObject);
+    BusinessObject businessObject = baanDllCallBusinessObject(s_bdc_Create, input_String, inout_BusinessObject);
 
-    return (s_businessObject == null) ? null : new CreateResultPurchaseOrders (s_businessObject);
+    return (businessObject == null) ? null : new CreateResultPurchaseOrders (businessObject);
   }
   
   public DeleteResultPurchaseOrders DeleteObjHeader (DeleteSetPurchaseOrders p_DeleteSetPurchaseOrders)
@@ -102,9 +102,9 @@ public class PurchaseOrdersManager : BusinessObjectManager
     inout_BusinessObject[0] = p_DeleteSetPurchaseOrders;
 
     // Execute call
-    BusinessObject s_businessObject = baanDllCallBusinessObject(s_bdc_DeleteObjHeader, input_String, inout_BusinessObject);
+    BusinessObject businessObject = baanDllCallBusinessObject(s_bdc_DeleteObjHeader, input_String, inout_BusinessObject);
 
-    return (s_businessObject == null) ? null : new DeleteResultPurchaseOrders (s_businessObject);
+    return (businessObject == null) ? null : new DeleteResultPurchaseOrders (businessObject);
   }
   
   public ShowForEProcResult ShowForEProc (PurOrdersKeyFieldsWrapper p_PurOrdersKeyFieldsWrapper)
@@ -115,9 +115,9 @@ public class PurchaseOrdersManager : BusinessObjectManager
     inout_BusinessObject[0] = p_PurOrdersKeyFieldsWrapper;
 
     // Execute call
-    BusinessObject s_businessObject = baanDllCallBusinessObject(s_bdc_ShowForEProc, input_String, inout_BusinessObject);
+    BusinessObject businessObject = baanDllCallBusinessObject(s_bdc_ShowForEProc, input_String, inout_BusinessObject);
 
-    return (s_businessObject == null) ? null : new ShowForEProcResult (s_businessObject);
+    return (businessObject == null) ? null : new ShowForEProcResult (businessObject);
   }
   
   public ShowResult Show (int p_PurchaseOrder, short p_PositionNumber)
@@ -129,9 +129,9 @@ public class PurchaseOrdersManager : BusinessObjectManager
     BusinessObject[] inout_BusinessObject = new BusinessObject[0];
 
     // Execute call
-    BusinessObject s_businessObject = baanDllCallBusinessObject(s_bdc_Show, input_String, inout_BusinessObject);
+    BusinessObject businessObject = baanDllCallBusinessObject(s_bdc_Show, input_String, inout_BusinessObject);
 
-    return (s_businessObject == null) ? null : new ShowResult (s_businessObject);
+    return (businessObject == null) ? null : new ShowResult (businessObject);
   }
   
   public ListResult ListForEProc (string p_FromSupplier, string p_ToSupplier, string p_FromOrderDate, string p_ToOrderDate, string p_FromItem, string p_ToItem)
@@ -147,9 +147,9 @@ public class PurchaseOrdersManager : BusinessObjectManager
     BusinessObject[] inout_BusinessObject = new BusinessObject[0];
 
     // Execute call
-    BusinessObject s_businessObject = baanDllCallBusinessObject(s_bdc_ListForEProc, input_String, inout_BusinessObject);
+    BusinessObject businessObject = baanDllCallBusinessObject(s_bdc_ListForEProc, input_String, inout_BusinessObject);
 
-    return (s_businessObject == null) ? null : new ListResult (s_businessObject);
+    return (businessObject == null) ? null : new ListResult (businessObject);
   }
   
   protected override Type[] getBusinessObjectTypes ()
