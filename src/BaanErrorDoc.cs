@@ -37,7 +37,7 @@ namespace ObteRen
 
 		public bool removeBaanErrorStructure(BaanErrorStructure p_BaanErrorStructure) {return (base.removeMemberBusinessElement(m_BaanErrorStructure, p_BaanErrorStructure, v_BaanErrorStructure, "v_BaanErrorStructure"));}
 		
-		public static new System.Type initializeClass() {return (System.Type.GetType(_TYPE_NAME));}
+		public static System.Type initializeClass() {return (System.Type.GetType(_TYPE_NAME));}
 
 		static BaanErrorDoc()
 		{

@@ -57,7 +57,7 @@ namespace ObteRen
 
 		public void setErrorDescription(string p_ErrorDescription) {base.setPrimalMember (System.TypeCode.String, m_ErrorDescription, p_ErrorDescription, TAG_ErrorDescription, true);}
 		
-		public static new System.Type initializeClass() {return (System.Type.GetType(_TYPE_NAME));}
+		public static System.Type initializeClass() {return (System.Type.GetType(_TYPE_NAME));}
 
 		static BaanErrorStructure()
 		{

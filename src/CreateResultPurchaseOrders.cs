@@ -52,7 +52,7 @@ namespace ObteRen
 
 		public void setBaanErrorDoc(BaanErrorDoc p_BaanErrorDoc) {base.setMemberBusinessElement (m_BaanErrorDoc, p_BaanErrorDoc);}
 		
-		public static new System.Type initializeClass() {return (System.Type.GetType(_TYPE_NAME));}
+		public static System.Type initializeClass() {return (System.Type.GetType(_TYPE_NAME));}
 
 		static CreateResultPurchaseOrders()
 		{

@@ -45,7 +45,7 @@ namespace ObteRen
 
 		public bool hasObjectID() {return (base.hasAttribute(TAG_ObjectID));}
 
-		public static new System.Type initializeClass() {return (System.Type.GetType(_TYPE_NAME));}
+		public static System.Type initializeClass() {return (System.Type.GetType(_TYPE_NAME));}
 
 		static DeleteSetPurchaseOrders()
 		{

@@ -37,7 +37,7 @@ namespace ObteRen
 
 		public bool removeTextValue(TextValue p_TextValue) {return (base.removeMemberBusinessElement(m_TextValue, p_TextValue, v_TextValue, "v_TextValue"));}
 		
-		public static new System.Type initializeClass() {return (System.Type.GetType(_TYPE_NAME));}
+		public static System.Type initializeClass() {return (System.Type.GetType(_TYPE_NAME));}
 
 		static HeaderText()
 		{

@@ -33,7 +33,7 @@ namespace ObteRen
 
 		public void setPositionNumber(short p_PositionNumber) {base.setPrimalMember (System.TypeCode.Int16, m_PositionNumber, p_PositionNumber, TAG_PositionNumber, true);}
 		
-		public static new System.Type initializeClass() {return (System.Type.GetType(_TYPE_NAME));}
+		public static System.Type initializeClass() {return (System.Type.GetType(_TYPE_NAME));}
 
 		static KeyFields1()
 		{

@@ -25,7 +25,7 @@ namespace ObteRen
 
 		public void setTextLine(string p_TextLine) {base.setPrimalMember (System.TypeCode.String, m_TextLine, p_TextLine, TAG_TextLine, true);}
 		
-		public static new System.Type initializeClass() {return (System.Type.GetType(_TYPE_NAME));}
+		public static System.Type initializeClass() {return (System.Type.GetType(_TYPE_NAME));}
 
 		static TextValue()
 		{
